@@ -1,0 +1,33 @@
+namespace 流文档
+{
+    using System.Diagnostics;
+    using System.IO;
+    using System.Windows;
+    using System.Windows.Controls;
+    using System.Windows.Markup;
+    
+    
+    public partial class Window1 : Window
+    {
+        public Window1()
+        {
+            this.InitializeComponent();
+        }
+
+        private void Hyperlink_Click(object sender, RoutedEventArgs e)
+        {
+            // Every Hyperlink click arrives here through the window's style EventSetter, so sender
+            // is a Hyperlink; its URI goes to the default shell handler.
+            Process.Start((sender as System.Windows.Documents.Hyperlink).NavigateUri.ToString());
+        }
+
+        /// <summary>
+        /// The relative file name resolves against the current working directory. Content that is
+        /// not a FlowDocument yields null.
+        /// </summary>
+        private void FlowDocumentReader_Loaded(object sender, RoutedEventArgs e)
+        {
+            (sender as FlowDocumentReader).Document = XamlReader.Load(new FileStream("MailMailDoc.xaml", FileMode.Open)) as System.Windows.Documents.FlowDocument;
+        }
+    }
+}
