@@ -27,7 +27,10 @@ namespace 流文档
         /// </summary>
         private void FlowDocumentReader_Loaded(object sender, RoutedEventArgs e)
         {
-            (sender as FlowDocumentReader).Document = XamlReader.Load(new FileStream("MailMailDoc.xaml", FileMode.Open)) as System.Windows.Documents.FlowDocument;
+            using (FileStream stream = new FileStream("MailMailDoc.xaml", FileMode.Open))
+            {
+                (sender as FlowDocumentReader).Document = XamlReader.Load(stream) as System.Windows.Documents.FlowDocument;
+            }
         }
     }
 }
