@@ -13,8 +13,8 @@ public class MailMailDocTest
     /// a FlowDocument whose links the shell or the navigation window can follow.
     /// </summary>
     [Theory]
-    [InlineData("001_part/src/bin/Debug/net48")]
-    [InlineData("002_part/src/bin/Debug/net48")]
+    [InlineData("流文档/bin/Debug/net48")]
+    [InlineData("浏览器显示/bin/Debug/net48")]
     public void BuildOutputHoldsFlowDocumentWithAbsoluteLinks(string outputFolder)
     {
         string root = Path.Combine(AppContext.BaseDirectory, "../../../..");
