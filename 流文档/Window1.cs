@@ -4,6 +4,7 @@ namespace 流文档
     using System.IO;
     using System.Windows;
     using System.Windows.Controls;
+    using System.Windows.Documents;
     using System.Windows.Markup;
     
     
@@ -18,7 +19,7 @@ namespace 流文档
         {
             // Every Hyperlink click arrives here through the window's style EventSetter, so sender
             // is a Hyperlink; its URI goes to the default shell handler.
-            Process.Start((sender as System.Windows.Documents.Hyperlink).NavigateUri.ToString());
+            Process.Start((sender as Hyperlink).NavigateUri.ToString());
         }
 
         /// <summary>
@@ -29,7 +30,7 @@ namespace 流文档
         {
             using (FileStream stream = new FileStream("MailMailDoc.xaml", FileMode.Open))
             {
-                (sender as FlowDocumentReader).Document = XamlReader.Load(stream) as System.Windows.Documents.FlowDocument;
+                (sender as FlowDocumentReader).Document = XamlReader.Load(stream) as FlowDocument;
             }
         }
     }
